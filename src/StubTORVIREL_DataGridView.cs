@@ -19,9 +19,8 @@ namespace BPersianCalender.Fakes
             set
             {
                 // Changing this affects every overridden member from the next call on, including
-                // members already in use by the control. Setting it after the control is built
-                // still leaves any earlier creation calls, such as CreateColumnsInstance, handled
-                // by the default behavior.
+                // members already in use by the control. The creation calls made while the base
+                // constructor runs, such as CreateColumnsInstance, always reach the real grid.
                 ___callBase = value;
             }
         }

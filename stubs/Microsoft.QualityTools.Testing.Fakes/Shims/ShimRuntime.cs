@@ -43,7 +43,7 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             for (int i = 0; i < map.InterfaceMethods.Length; i++)
             {
                 MethodInfo method = map.InterfaceMethods[i];
-                ShimsContext.Live?.SetDetour(map.TargetMethods[i], shim.Instance, (instance, args) => Unwrapped(() => method.Invoke(target, args)));
+                ShimsContext.Live?.SetDetour(MethodBase.GetMethodFromHandle(map.TargetMethods[i].MethodHandle), shim.Instance, (instance, args) => Unwrapped(() => method.Invoke(target, args)));
             }
         }
 

@@ -79,6 +79,7 @@ namespace BPersianCalender
             menu.Items.Add("اول سال", null, FirstYear_Click);
             menu.Items.Add("آخر سال", null, LastYear_Click);
             menu.Items.Add("شمسی / میلادی", null, SwitchDate_Click);
+            ContextMenu = null; // Mono's TextBox keeps its own edit menu here and shows it before any ContextMenuStrip
             ContextMenuStrip = menu;
             btn = new Button { Text = "...", Dock = DockStyle.Right, Width = 22, Cursor = Cursors.Default, TabStop = false };
             btn.Click += btn_Click;

@@ -20,6 +20,7 @@ namespace BPersianCalender.Tests
                 Assert.Equal("1405 آذر 1405/09/22", Shown(calendar));
                 Assert.Equal("2026/12/13", Field<Label>(calendar, "lblMiladi").Text);
                 var grid = Field<DataGridView>(calendar, "dgCalander");
+                Assert.Same(grid, calendar.ActiveControl);
                 Assert.Equal(22, grid.CurrentCell.Value);
                 Assert.Equal(1, grid.Rows[0].Cells[1].Value);
                 Assert.Null(grid.Rows[0].Cells[0].Value);

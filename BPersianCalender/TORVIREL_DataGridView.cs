@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace BPersianCalender
@@ -39,11 +40,11 @@ namespace BPersianCalender
             base.OnCellFormatting(e);
         }
 
-        /// <summary>Shows a DateTime, or Shamsi digits yyyyMMdd, as Shamsi yyyy/MM/dd.</summary>
+        /// <summary>Shows a DateTime that has a Shamsi date, or Shamsi digits yyyyMMdd, as Shamsi yyyy/MM/dd.</summary>
         private static void ShortFormDateFormat(DataGridViewCellFormattingEventArgs e)
         {
             var validation = new DateValidation();
-            if (e.Value is DateTime)
+            if (e.Value is DateTime && (DateTime)e.Value >= new PersianCalendar().MinSupportedDateTime)
             {
                 e.Value = new ConvertDate().MiladiToShamsi((DateTime)e.Value);
                 e.FormattingApplied = true;

@@ -18,14 +18,17 @@ namespace BPersianCalender.Tests
                 grid.Rows.Add("14031230");
                 grid.Rows.Add("14041230");
                 grid.Rows.Add("Nowruz");
+                grid.Rows.Add(default(DateTime));
                 Assert.Equal("1405/09/22", grid.Rows[0].Cells[0].FormattedValue);
                 Assert.Equal("1403/12/30", grid.Rows[1].Cells[0].FormattedValue);
                 Assert.Equal("14041230", grid.Rows[2].Cells[0].FormattedValue);
                 Assert.Equal("Nowruz", grid.Rows[3].Cells[0].FormattedValue);
+                object shownWithIsDate = grid.Rows[4].Cells[0].FormattedValue;
                 Assert.Contains("1405/09/22;", handled);
 
                 grid.IsDate = false;
                 Assert.Equal("14031230", grid.Rows[1].Cells[0].FormattedValue);
+                Assert.Equal(grid.Rows[4].Cells[0].FormattedValue, shownWithIsDate);
             }
         }
     }

@@ -93,8 +93,8 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         /// <summary>
-        /// Decides a call: false with its result where a detour or the type's behavior answers it,
-        /// true where the original code runs.
+        /// Decides a call: true with its result where a detour or the type's behavior answers it,
+        /// false where the original code runs.
         /// </summary>
         private static bool Detoured(MethodBase method, object instance, object[] args, out object result)
         {
